@@ -24,7 +24,7 @@ namespace Soomla.Traceback.Integrations
 		/// <value>
 		/// The AdMobTracebackIntegration instance
 		/// </value>
-		private static AdMobTracebackIntegration Instance {
+		public static AdMobTracebackIntegration Instance {
 			get {
 				// Lazy creation with no lock, so two threads reaching this at once could each
 				// build an instance.
